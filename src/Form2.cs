@@ -21,7 +21,7 @@ namespace SuperDiff
             loadButtonText();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonSave_Click(object sender, EventArgs e)
         {
             // An empty text box is stored as an empty name; no check keeps the default or rejects
             // blanks.
@@ -127,7 +127,7 @@ namespace SuperDiff
 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonCancel_Click(object sender, EventArgs e)
         {
             // Closing without saving leaves the stored settings untouched, but the edited controls
             // are discarded.

@@ -55,7 +55,7 @@ namespace SuperDiff.Tests
                 Find<TextBox>(editor, "textButton0Cust").Text = "Compare";
                 Find<CheckBox>(editor, "checkNum2").Checked = true;
                 Find<CheckBox>(editor, "checkNum5").Checked = false;
-                Find<Button>(editor, "button1").PerformClick();
+                Find<Button>(editor, "buttonSave").PerformClick();
 
                 Assert.False(editor.Visible);
                 Properties.Settings fromDisk = new Properties.Settings();
@@ -77,7 +77,7 @@ namespace SuperDiff.Tests
                 Form2 editor = OpenEditor(main);
                 Find<TextBox>(editor, "textButton1Cust").Text = "Changed";
                 Find<CheckBox>(editor, "checkNum1").Checked = true;
-                Find<Button>(editor, "button2").PerformClick();
+                Find<Button>(editor, "buttonCancel").PerformClick();
 
                 Assert.False(editor.Visible);
                 Assert.Equal("Undefined1", Properties.Settings.Default.CustButName1);
