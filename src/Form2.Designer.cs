@@ -10,8 +10,8 @@ namespace SuperDiff
         private System.Windows.Forms.Button buttonSave;
         private System.Windows.Forms.Button buttonCancel;
         private System.Windows.Forms.TextBox textButton0Cust;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label labelExistingButtons;
+        private System.Windows.Forms.Label labelEditText;
         private System.Windows.Forms.TextBox textButton1Cust;
         private System.Windows.Forms.Label labelExisting1;
         private System.Windows.Forms.TextBox textButton2Cust;
@@ -31,7 +31,7 @@ namespace SuperDiff
         private System.Windows.Forms.TextBox textButton9Cust;
         private System.Windows.Forms.Label labelExisting9;
         private System.Windows.Forms.CheckBox checkNum0;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelEnabled;
         private System.Windows.Forms.CheckBox checkNum1;
         private System.Windows.Forms.CheckBox checkNum2;
         private System.Windows.Forms.CheckBox checkNum3;
@@ -67,8 +67,8 @@ namespace SuperDiff
             this.buttonSave = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.textButton0Cust = new System.Windows.Forms.TextBox();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.labelExistingButtons = new System.Windows.Forms.Label();
+            this.labelEditText = new System.Windows.Forms.Label();
             this.textButton1Cust = new System.Windows.Forms.TextBox();
             this.labelExisting1 = new System.Windows.Forms.Label();
             this.textButton2Cust = new System.Windows.Forms.TextBox();
@@ -88,7 +88,7 @@ namespace SuperDiff
             this.textButton9Cust = new System.Windows.Forms.TextBox();
             this.labelExisting9 = new System.Windows.Forms.Label();
             this.checkNum0 = new System.Windows.Forms.CheckBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelEnabled = new System.Windows.Forms.Label();
             this.checkNum1 = new System.Windows.Forms.CheckBox();
             this.checkNum2 = new System.Windows.Forms.CheckBox();
             this.checkNum3 = new System.Windows.Forms.CheckBox();
@@ -136,25 +136,25 @@ namespace SuperDiff
             this.textButton0Cust.Size = new System.Drawing.Size(141, 22);
             this.textButton0Cust.TabIndex = 3;
             // 
-            // label2
+            // labelExistingButtons
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(41, 25);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(124, 17);
-            this.label2.TabIndex = 4;
-            this.label2.Text = "Existing Buttons";
+            this.labelExistingButtons.AutoSize = true;
+            this.labelExistingButtons.Font = new System.Drawing.Font("Microsoft Sans Serif", 7.8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelExistingButtons.Location = new System.Drawing.Point(41, 25);
+            this.labelExistingButtons.Name = "labelExistingButtons";
+            this.labelExistingButtons.Size = new System.Drawing.Size(124, 17);
+            this.labelExistingButtons.TabIndex = 4;
+            this.labelExistingButtons.Text = "Existing Buttons";
             // 
-            // label3
+            // labelEditText
             // 
-            this.label3.AutoSize = true;
-            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.label3.Location = new System.Drawing.Point(200, 25);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(63, 17);
-            this.label3.TabIndex = 5;
-            this.label3.Text = "Edit Text";
+            this.labelEditText.AutoSize = true;
+            this.labelEditText.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.labelEditText.Location = new System.Drawing.Point(200, 25);
+            this.labelEditText.Name = "labelEditText";
+            this.labelEditText.Size = new System.Drawing.Size(63, 17);
+            this.labelEditText.TabIndex = 5;
+            this.labelEditText.Text = "Edit Text";
             // 
             // textButton1Cust
             // 
@@ -309,14 +309,14 @@ namespace SuperDiff
             this.checkNum0.TabIndex = 33;
             this.checkNum0.UseVisualStyleBackColor = true;
             // 
-            // label1
+            // labelEnabled
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(364, 27);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(60, 17);
-            this.label1.TabIndex = 34;
-            this.label1.Text = "Enabled";
+            this.labelEnabled.AutoSize = true;
+            this.labelEnabled.Location = new System.Drawing.Point(364, 27);
+            this.labelEnabled.Name = "labelEnabled";
+            this.labelEnabled.Size = new System.Drawing.Size(60, 17);
+            this.labelEnabled.TabIndex = 34;
+            this.labelEnabled.Text = "Enabled";
             // 
             // checkNum1
             // 
@@ -413,7 +413,7 @@ namespace SuperDiff
             this.Controls.Add(this.checkNum3);
             this.Controls.Add(this.checkNum2);
             this.Controls.Add(this.checkNum1);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelEnabled);
             this.Controls.Add(this.checkNum0);
             this.Controls.Add(this.textButton9Cust);
             this.Controls.Add(this.labelExisting9);
@@ -433,8 +433,8 @@ namespace SuperDiff
             this.Controls.Add(this.labelExisting2);
             this.Controls.Add(this.textButton1Cust);
             this.Controls.Add(this.labelExisting1);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.labelEditText);
+            this.Controls.Add(this.labelExistingButtons);
             this.Controls.Add(this.textButton0Cust);
             this.Controls.Add(this.buttonCancel);
             this.Controls.Add(this.buttonSave);
