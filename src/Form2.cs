@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom;
 using System.Windows.Forms;
 
 namespace SuperDiff
@@ -25,16 +24,16 @@ namespace SuperDiff
         {
             // An empty text box is stored as an empty name; no check keeps the default or rejects
             // blanks.
-            Properties.Settings.Default.CustButName0 = textButton0Cust.Text.ToString();
-            Properties.Settings.Default.CustButName1 = textButton1Cust.Text.ToString();
-            Properties.Settings.Default.CustButName2 = textButton2Cust.Text.ToString();
-            Properties.Settings.Default.CustButName3 = textButton3Cust.Text.ToString();
-            Properties.Settings.Default.CustButName4 = textButton4Cust.Text.ToString();
-            Properties.Settings.Default.CustButName5 = textButton5Cust.Text.ToString();
-            Properties.Settings.Default.CustButName6 = textButton6Cust.Text.ToString();
-            Properties.Settings.Default.CustButName7 = textButton7Cust.Text.ToString();
-            Properties.Settings.Default.CustButName8 = textButton8Cust.Text.ToString();
-            Properties.Settings.Default.CustButName9 = textButton9Cust.Text.ToString();
+            Properties.Settings.Default.CustButName0 = textButton0Cust.Text;
+            Properties.Settings.Default.CustButName1 = textButton1Cust.Text;
+            Properties.Settings.Default.CustButName2 = textButton2Cust.Text;
+            Properties.Settings.Default.CustButName3 = textButton3Cust.Text;
+            Properties.Settings.Default.CustButName4 = textButton4Cust.Text;
+            Properties.Settings.Default.CustButName5 = textButton5Cust.Text;
+            Properties.Settings.Default.CustButName6 = textButton6Cust.Text;
+            Properties.Settings.Default.CustButName7 = textButton7Cust.Text;
+            Properties.Settings.Default.CustButName8 = textButton8Cust.Text;
+            Properties.Settings.Default.CustButName9 = textButton9Cust.Text;
 
             // Each check box maps one to one onto CustButEnN; index N in the control name must
             // match N in the setting.
